@@ -11,9 +11,6 @@ namespace App.Grpc.Protobuf.BelroTia.v1.DTO {
   /// <summary>
   /// Enum LogisticRelationsEnum.
   /// </summary>
-  /// <summary>
-  /// Summary for LogisticRelationsEnum
-  /// </summary>
   public enum LogisticRelationsEnum {
     /// <summary>
     /// Zero is the protobuf default, so a field never set, or sent by a peer that left it out,
@@ -95,9 +92,6 @@ namespace App.Grpc.Protobuf.BelroTia.v1.DTO {
 
   /// <summary>
   /// Enum StructureDimensionTypesEnum.
-  /// </summary>
-  /// <summary>
-  /// Summary for StructureDimensionTypesEnum
   /// </summary>
   public enum StructureDimensionTypesEnum {
     /// <summary>
