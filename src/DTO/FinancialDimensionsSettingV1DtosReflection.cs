@@ -7,11 +7,11 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.BelroTia.v1.DTO {
 
-  /// <summary>Holder for reflection information generated from financialdimensions/v1/financial-dimensions-setting-v1-dtos.proto</summary>
+  /// <summary>Holder for reflection information generated from api/belrotia/v1/financial-dimensions-setting-v1-dtos.proto</summary>
   public static class FinancialDimensionsSettingV1DtosReflection {
 
     #region Descriptor
-    /// <summary>File descriptor for financialdimensions/v1/financial-dimensions-setting-v1-dtos.proto</summary>
+    /// <summary>File descriptor for api/belrotia/v1/financial-dimensions-setting-v1-dtos.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       get { return descriptor; }
     }
