@@ -7,10 +7,6 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.BelroTia.v1.DTO {
 
-  #region Messages
-
-  #endregion
-
   #region Enums
 
   /// <summary>
